@@ -30,8 +30,8 @@ namespace DrachenlordMonster
             // The asset bundle file named "drachenlord" must sit in the same folder as the plugin
             // DLL; the path is built from the executing assembly's location, not the game
             // directory.
-            string sAssemblyLocation = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "drachenlord");
-            AssetBundle bundle = AssetBundle.LoadFromFile(sAssemblyLocation);
+            string bundlePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "drachenlord");
+            AssetBundle bundle = AssetBundle.LoadFromFile(bundlePath);
             EnemyType drachenPrefab = bundle.LoadAsset<EnemyType>("Assets/Drachenlord/DrachenlordEnemyType.asset");
             // Prefabs are registered with the network before spawning so clients can instantiate
             // what the host spawns.
