@@ -32,13 +32,13 @@ namespace DrachenlordMonster
             // directory.
             string bundlePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "drachenlord");
             AssetBundle bundle = AssetBundle.LoadFromFile(bundlePath);
-            EnemyType drachenPrefab = bundle.LoadAsset<EnemyType>("Assets/Drachenlord/DrachenlordEnemyType.asset");
+            EnemyType drachenEnemyType = bundle.LoadAsset<EnemyType>("Assets/Drachenlord/DrachenlordEnemyType.asset");
             // Prefabs are registered with the network before spawning so clients can instantiate
             // what the host spawns.
-            NetworkPrefabs.RegisterNetworkPrefab(drachenPrefab.enemyPrefab);
-            Utilities.FixMixerGroups(drachenPrefab.enemyPrefab);
+            NetworkPrefabs.RegisterNetworkPrefab(drachenEnemyType.enemyPrefab);
+            Utilities.FixMixerGroups(drachenEnemyType.enemyPrefab);
             // Rarity weight 10 on every level type; no terminal node or keyword is supplied.
-            LethalLib.Modules.Enemies.RegisterEnemy(drachenPrefab, 10, Levels.LevelTypes.All, null, null);
+            LethalLib.Modules.Enemies.RegisterEnemy(drachenEnemyType, 10, Levels.LevelTypes.All, null, null);
             Logger.LogInfo($"Drachenlord has awaken");
 
             Item ofenkäseItem = bundle.LoadAsset<Item>("Assets/Items/OfenkäseItem.asset");
